@@ -1,0 +1,8 @@
+namespace Dynamics.AX.Application;
+
+public enum DLWIPCompanyFilterOptions
+{
+    AllCompanies,
+    SelectedCompanies,
+    CurrentCompany
+}

@@ -1,0 +1,7 @@
+namespace Dynamics.AX.Application;
+
+public enum DLWIPPostingTypes
+{
+    VendorInvoice,
+    InvoiceJournal
+}
